@@ -1,0 +1,30 @@
+// Stand-in for the GeneXus .NET runtime: the base class of the generated procedures.
+using System.Globalization;
+using System.Threading;
+using GeneXus.Application;
+namespace GeneXus.Procedure {
+   public abstract class GXProcedure
+   {
+      protected IGxContext context ;
+      protected bool IsMain ;
+
+      public abstract void initialize( ) ;
+
+      public abstract void cleanup( ) ;
+
+      public void ExitApp( )
+      {
+         /* A called library: the program that called it goes on. */
+      }
+
+      protected WaitCallback PropagateCulture( WaitCallback callback )
+      {
+         CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+         return state => {
+            Thread.CurrentThread.CurrentCulture = culture;
+            callback( state);
+         };
+      }
+   }
+
+}
